@@ -42,7 +42,7 @@ namespace KnowledgeContest
             InitializeComponent();
             try
             {
-                MyModule.UpdateUrl = "http://203.0.113.10/update/";
+                MyModule.UpdateUrl = System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"] ?? "http://203.0.113.10/update/";
                 MyModule.SoftName = "笃行抽签抽奖系统";
                 //检测版本是否更新
                 SoftReg reg = new SoftReg();
