@@ -119,7 +119,6 @@ public static class Ui
     public static void Click(Control control)
     {
         typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        Application.DoEvents();
     }
 
     public static void Key(Control control, char key)
