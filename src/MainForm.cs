@@ -963,6 +963,7 @@ namespace KnowledgeContest
            Class_Function.WriteIni("系统设置", "统分", check_tf.Checked.ToString());
            MyModule.bool_tf = check_tf.Checked;
            control_Set1.titleManage1.dataGridView2.Columns["Col_xuanze"].Visible = !MyModule.bool_tf;
+           control_Set1.titleManage1.dataGridView2.Columns["Col_jiangxiang"].Visible = !MyModule.bool_tf;
            check_tf.Enabled = false;
            btn_tf1.Enabled = true;
            btn_tf2.Enabled = false;
