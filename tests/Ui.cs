@@ -63,6 +63,7 @@ public static class Ui
     {
         Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
         Form acted = null;
+        Exception failure = null;
         Timer timer = new Timer { Interval = 60 };
         timer.Tick += (s, e) =>
         {
@@ -71,11 +72,16 @@ public static class Ui
             acted = top;
             if (top is Frm_msg) Messages.Add(top.Controls.OfType<Label>().First().Text);
             Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : (f => f.Close());
-            top.BeginInvoke(answer, top);
+            top.BeginInvoke((Action)(() =>
+            {
+                try { answer(top); }
+                catch (Exception ex) { failure = failure ?? ex; top.Close(); }
+            }));
         };
         timer.Start();
         try { body(); }
         finally { timer.Dispose(); }
+        if (failure != null) throw new Exception("An answer failed", failure);
         Assert.Empty(queue);
     }
 
