@@ -66,6 +66,9 @@ public class PanelTests : Scene
         Ui.Wait(300);
         Ui.Key(draw, 'w');
         Assert.Equal("张三", draw.Controls.OfType<BasicControl>().Single().Str_name);
+        main.Dispose();
+        MyModule.bool_tf = false;
+        Assert.True(Ui.Field<CheckBox>(StartPanel(), "check_tf").Checked && MyModule.bool_tf);
     }
 
     [Fact]
@@ -174,6 +177,9 @@ public class PanelTests : Scene
         Assert.True(Ui.Field<Button>(main, "btn_start").Enabled);
         Ui.Click(main, "btn_start");
         Assert.True(PublicVar.bool_start && PublicVar.Frm_choose.Visible);
+        Frm_Home welcome = PublicVar.Frm_home;
+        Ui.Click(main, "btn_refresh");
+        Assert.True(welcome.IsDisposed && PublicVar.Frm_home.Visible && PublicVar.bool_start);
 
         Ui.Click(main, "btn_Preview");
         Assert.False(main.Visible);
