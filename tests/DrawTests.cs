@@ -76,6 +76,14 @@ public class DrawTests : Scene
         DataTable won = Db.getDataTable("select 题目 from 题库 where 是否选择=true and 奖项='二等奖'");
         Assert.Equal(3, won.Rows.Count);
         Assert.Equal(slots.Select(s => s.Str_name).OrderBy(n => n), won.Rows.Cast<DataRow>().Select(r => Db.Decrypt(r[0].ToString())).OrderBy(n => n));
+        Ui.Click(PublicVar.Frm_choose.list[0].lab);
+        Frm_TitleChou first = PublicVar.list_titlechou.Single(t => (string)t.Tag == "一等奖");
+        Ui.Key(first, 'q');
+        Ui.Wait(300);
+        Ui.Key(first, 'e');
+        string pick = first.Controls.OfType<BasicControl>().Single().Str_name;
+        Assert.Equal(pick, Db.Decrypt(Db.getDataRow("select 题目 from 题库 where 奖项='一等奖'", "题库")[0].ToString()));
+        Assert.DoesNotContain(pick, won.Rows.Cast<DataRow>().Select(r => Db.Decrypt(r[0].ToString())));
     }
 
     [Fact]
