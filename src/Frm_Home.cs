@@ -26,6 +26,7 @@ namespace KnowledgeContest
             pictureBox1.BackColor = Color.Yellow;
             pictureBox1.Enabled = false;
             pictureBox1.SetBounds((Width - 791) / 2, 1, 791, 101);
+            pictureBox1.Anchor = AnchorStyles.Top;
             pictureBox1.Visible = !MyModule.boolreg;
             Controls.Add(pictureBox1);
             contextMenuStrip1.Items.Add("更换背景图片", null, (s, e) => Class_Function.ChangePhoto(this, "1", "背景图片"));
