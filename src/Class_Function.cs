@@ -124,11 +124,7 @@ namespace MyProject
 
         private static void SavePhoto(string id, string table, object photo)
         {
-            OleDbCommand cmd = new OleDbCommand("update " + table + " set 照片=? where id=?", MyModule.getcon());
-            cmd.Parameters.AddWithValue("?", photo);
-            cmd.Parameters.AddWithValue("?", int.Parse(id));
-            cmd.ExecuteNonQuery();
-            MyModule.con_close();
+            new MyModule().getsqlcom("update " + table + " set 照片=? where id=?", photo, int.Parse(id));
         }
 
         /// <summary>

@@ -10,7 +10,6 @@ namespace MyProject
     public class Class_Move
     {
         private const int Corner = 10;
-        private readonly Form form;
         private Point start;
         private Size startSize;
         private bool resizing;
@@ -18,7 +17,6 @@ namespace MyProject
 
         public Class_Move(Form form)
         {
-            this.form = form;
         }
 
         /// <summary>A label inside a Control_Biaoqian moves the Control_Biaoqian.</summary>

@@ -70,12 +70,18 @@ namespace MyProject
             return dt;
         }
 
-        public int getsqlcom(string sql)
+        /// <summary>Runs a statement; values fill its "?" parameters in order.</summary>
+        public int getsqlcom(string sql, params object[] values)
         {
             using (OleDbConnection connection = new OleDbConnection(M_str_sqlcon))
             {
                 connection.Open();
-                return new OleDbCommand(sql, connection).ExecuteNonQuery();
+                OleDbCommand cmd = new OleDbCommand(sql, connection);
+                foreach (object value in values)
+                {
+                    cmd.Parameters.AddWithValue("?", value);
+                }
+                return cmd.ExecuteNonQuery();
             }
         }
 

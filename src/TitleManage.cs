@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -119,17 +118,6 @@ namespace MyProject
             cmb_beizhu.SelectedItem = dataGridView2.CurrentRow.Cells["Col_beizhu"].Value.ToString();
         }
 
-        private void Execute(string sql, params object[] values)
-        {
-            OleDbCommand cmd = new OleDbCommand(sql, MyModule.getcon());
-            foreach (object value in values)
-            {
-                cmd.Parameters.AddWithValue("?", value);
-            }
-            cmd.ExecuteNonQuery();
-            MyModule.con_close();
-        }
-
         private bool CheckText()
         {
             if (txt_timu.Text.Trim() != "") return true;
@@ -141,7 +129,7 @@ namespace MyProject
         private void btn_add_Click(object sender, EventArgs e)
         {
             if (!CheckText()) return;
-            Execute("insert into 题库 (题目,备注) values (?,?)", MyMc.Encrypt(txt_timu.Text.Trim()), cmb_beizhu.Text);
+            MyMc.getsqlcom("insert into 题库 (题目,备注) values (?,?)", MyMc.Encrypt(txt_timu.Text.Trim()), cmb_beizhu.Text);
             InitDataGrid();
             empty();
         }
@@ -154,7 +142,7 @@ namespace MyProject
                 return;
             }
             if (!CheckText()) return;
-            Execute("update 题库 set 题目=?,备注=? where id=?", MyMc.Encrypt(txt_timu.Text.Trim()), cmb_beizhu.Text, SelectedId);
+            MyMc.getsqlcom("update 题库 set 题目=?,备注=? where id=?", MyMc.Encrypt(txt_timu.Text.Trim()), cmb_beizhu.Text, SelectedId);
             InitDataGrid();
         }
 
@@ -166,7 +154,7 @@ namespace MyProject
                 return;
             }
             if (!Frm_msg.show("提示!", "您确定要删除该条记录吗？", 2)) return;
-            Execute("delete from 题库 where id=?", SelectedId);
+            MyMc.getsqlcom("delete from 题库 where id=?", SelectedId);
             InitDataGrid();
             empty();
         }
