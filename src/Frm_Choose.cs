@@ -69,8 +69,11 @@ namespace KnowledgeContest
                 }
                 if (this.Controls[i].GetType().Name == "PictureBox")
                 {
-                    // Each call subscribes again, so choosing edit twice attaches the handlers
-                    // twice. Each exit removes only one copy.
+                    // Removed first, so choosing edit twice still attaches one copy, which exit
+                    // removes.
+                    this.Controls[i].MouseDown -= new MouseEventHandler(move.MyMouseDown);
+                    this.Controls[i].MouseLeave -= new EventHandler(move.MyMouseLeave);
+                    this.Controls[i].MouseMove -= new MouseEventHandler(move.MyMouseMove);
                     this.Controls[i].MouseDown += new MouseEventHandler(move.MyMouseDown);
                     this.Controls[i].MouseLeave +=new EventHandler(move.MyMouseLeave);
                     this.Controls[i].MouseMove += new MouseEventHandler(move.MyMouseMove);

@@ -273,6 +273,7 @@ namespace KnowledgeContest
                 // The stream is left open because an Image created by Image.FromStream needs its
                 // stream for as long as the image is in use.
                 MemoryStream ms = new MemoryStream(b);
+                if (pic_image.BackgroundImage != null) pic_image.BackgroundImage.Dispose();
                 pic_image.BackgroundImage = Image.FromStream(ms);
             }
         }
@@ -293,6 +294,10 @@ namespace KnowledgeContest
             // The same Class_Move instance must stay for the form's lifetime. The -= in 退出编辑 only
             // removes delegates that compare equal, and that needs the same target object.
             if (move == null) { move = new Class_Move(this); }
+            // Removed first, so choosing edit twice still leaves one copy for 退出编辑 to remove.
+            pic_image.MouseDown -= new MouseEventHandler(move.MyMouseDown);
+            pic_image.MouseLeave -= new EventHandler(move.MyMouseLeave);
+            pic_image.MouseMove -= new MouseEventHandler(move.MyMouseMove);
             pic_image.MouseDown += new MouseEventHandler(move.MyMouseDown);
             pic_image.MouseLeave += new EventHandler(move.MyMouseLeave);
             pic_image.MouseMove += new MouseEventHandler(move.MyMouseMove);

@@ -102,11 +102,11 @@ namespace KnowledgeContest
 		private void ShuaXing()
 		{
 			DataRow dataRow = MyMc.getDataRow("select * from 系统设置 where 环节名称='" + EscapeSql(MyModule.Str_huanjiename) + "' and 名称='" + EscapeSql(MyModule.Str_childhuanjiename) + "'", "数据行");
-			// Unlike initialize, empty cells are not defaulted and make int.Parse throw.
-			int num = int.Parse(dataRow["按钮宽度"].ToString());
-			int num2 = int.Parse(dataRow["按钮高度"].ToString());
-			int num3 = int.Parse(dataRow["按钮左"].ToString());
-			int num4 = int.Parse(dataRow["按钮上"].ToString());
+			// Empty size or offset cells fall back to the same defaults as in initialize.
+			int num = (string.IsNullOrEmpty(dataRow["按钮宽度"].ToString()) ? 100 : int.Parse(dataRow["按钮宽度"].ToString()));
+			int num2 = (string.IsNullOrEmpty(dataRow["按钮高度"].ToString()) ? 100 : int.Parse(dataRow["按钮高度"].ToString()));
+			int num3 = (string.IsNullOrEmpty(dataRow["按钮左"].ToString()) ? 0 : int.Parse(dataRow["按钮左"].ToString()));
+			int num4 = (string.IsNullOrEmpty(dataRow["按钮上"].ToString()) ? 0 : int.Parse(dataRow["按钮上"].ToString()));
 			int num5 = int.Parse(dataRow["每行个数"].ToString());
 			for (int i = 1; i <= list.Count; i++)
 			{
@@ -130,12 +130,12 @@ namespace KnowledgeContest
 		private void 编辑界面ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// Edit mode is switched through the first button only.
-			list[0].Bool_Edit = true;
+			if (list.Count > 0) list[0].Bool_Edit = true;
 		}
 
 		private void 退出编辑ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			list[0].Bool_Edit = false;
+			if (list.Count > 0) list[0].Bool_Edit = false;
 		}
 
 		private void 刷新ToolStripMenuItem_Click(object sender, EventArgs e)

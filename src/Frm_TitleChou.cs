@@ -202,8 +202,8 @@ namespace KnowledgeContest
 
             timer1.Enabled = true;
             //播放背景音乐    
-            li =
-           new WindowsMediaPlayer();
+            if (li == null)
+                li = new WindowsMediaPlayer();
             li.URL = Application.StartupPath + "\\背景音乐.mp3";
             li.controls.play();
         }
@@ -324,7 +324,8 @@ namespace KnowledgeContest
 
         private void 垂直对齐ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Needs at least one slot. Slot 1 is the anchor and is not saved here.
+            // Does nothing without a slot. Slot 1 is the anchor and is not saved here.
+            if (list == null || list.Count <= 0) return;
             Point P = list[0].Location;
             int iLeft;
             int iTop;
@@ -346,6 +347,7 @@ namespace KnowledgeContest
 
         private void 水平对齐ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (list == null || list.Count <= 0) return;
             Point P = list[0].Location;
             int iLeft;
             int iTop;

@@ -356,7 +356,7 @@ namespace KnowledgeContest
             // Items look like "1024×768" and are split on the multiplication sign '×', not the
             // letter x. Both parts are stored under 分辨率 in the ini, where SystemSet reads them
             // back.
-            string[] sl = cmb_1.SelectedValue.ToString().Split(new char[]{'×'});
+            string[] sl = cmb_1.SelectedItem.ToString().Split(new char[]{'×'});
             width = int.Parse(sl[0]);
             height = int.Parse(sl[1]);
             MyModule.size = new Size(width, height);
@@ -421,6 +421,11 @@ namespace KnowledgeContest
                             PublicVar.list_childchoose[i].Location = new System.Drawing.Point(left, top);
                         }
                     }
+                }
+                for (int i = 0; i < PublicVar.list_titlechou.Count; i++)
+                {
+                    PublicVar.list_titlechou[i].Size = MyModule.size;
+                    PublicVar.list_titlechou[i].Location = new System.Drawing.Point(left, top);
                 }
                 if (PublicVar.Frm_result != null)
                 {                   
@@ -621,7 +626,7 @@ namespace KnowledgeContest
                    }
                    else
                    {
-                       Frm_msg.show("提示!", "备份成功!", 1);
+                       Frm_msg.show("提示!", "备份失败!", 1);
                    }
                }
            }
@@ -814,9 +819,10 @@ namespace KnowledgeContest
                }
                finally
                {
-                   // Restores the main database connection even when reading or writing the skin
-                   // fails.
+                   // Restores the main database connection and closes it even when reading or
+                   // writing the skin fails.
                    MyModule.M_str_sqlcon = "provider=microsoft.jet.oledb.4.0; Data Source=" + Application.StartupPath + "/info.exe;Persist Security Info=False;Jet OLEDB:Database Password=PASSWORD_PLACEHOLDER;";
+                   MyModule.con_close();
                }
            }
        }

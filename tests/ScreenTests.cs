@@ -61,6 +61,16 @@ public class ScreenTests : Scene
         Assert.Equal(slots[0].Top + 2 * (slots[0].Height - 12), Slots(again)[2].Top);
         Assert.Equal(alias.lab.Font, Ui.Field<Control_Biaoqian>(again, "ct_timu").lab.Font);
         Assert.NotEqual("", Class_Function.ReadIni("奖项", "字体", ""));
+
+        // Refreshing question buttons whose size and offset cells are empty keeps the defaults.
+        Db.getsqlcom("insert into 系统设置 (环节名称,名称,每行个数) values ('二等奖','',5)");
+        Db.getsqlcom("insert into 题库 (题目类型,分类) values ('二等奖','')");
+        MyModule.Str_childhuanjiename = "";
+        Frm_TitleChoose buttons = new Frm_TitleChoose();
+        buttons.bool_yulan = true;
+        buttons.initialize();
+        Menu(buttons, "刷新");
+        Assert.Equal(new Rectangle(0, 0, 100, 100), buttons.Controls.OfType<Control_TitleChoose>().Single().Bounds);
     }
 
     [Fact]

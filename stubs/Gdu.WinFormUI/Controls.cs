@@ -48,12 +48,6 @@ namespace Gdu.WinFormUI
         public bool DrawFocusRect { get; set; }
         public bool HotTrackItems { get; set; }
         public ListDrawMode ItemDrawMode { get; set; }
-
-        /// <summary>The selected item itself: the list has no data source.</summary>
-        public new object SelectedValue
-        {
-            get { return SelectedItem; }
-        }
     }
 
     /// <summary>A busy mark: an arc that turns while rolling.</summary>
